@@ -56,9 +56,10 @@ namespace BriroDex
             try
             {
                 XmlSerializer x = new XmlSerializer(typeof(MainSettings));
-                StreamReader srd = File.OpenText(settingsPath);
-                ms = (MainSettings)x.Deserialize(srd);
-                srd.Close();
+                using (StreamReader srd = File.OpenText(settingsPath))
+                {
+                    ms = (MainSettings)x.Deserialize(srd);
+                }
             }
             catch (FileNotFoundException)
             {

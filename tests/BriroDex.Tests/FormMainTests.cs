@@ -113,6 +113,7 @@ namespace BriroDex.Tests
         {
             File.WriteAllText(SettingsFile, "not xml");
             Assert.Throws<InvalidOperationException>(() => new formMain());
+            File.WriteAllText(SettingsFile, "the file is released");
         }
     }
 }
